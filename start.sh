@@ -1,0 +1,6 @@
+#!/bin/sh
+# Builds the site and serves it on http://127.0.0.1:8080/ behind nginx.
+cd "$(dirname "$0")"
+dotnet build src || exit 1
+nginx -p "$PWD/" -c nginx.conf
+exec fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000
