@@ -3,7 +3,7 @@
 cd "$(dirname "$0")"
 ./start.sh & pid=$!
 u=http://127.0.0.1:8080
-for i in $(seq 60); do curl -sf -m 120 -o /dev/null $u/Home/GetIP && break; sleep 2; done
+for i in $(seq 60); do curl -sf -m 60 -o /dev/null $u/Home/GetIP && break; sleep 2; done
 pass=0 fail=0
 check()
 {
