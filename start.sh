@@ -1,5 +1,5 @@
 #!/bin/sh
-# Builds the site and serves it on http://127.0.0.1:8080/ behind nginx.
+# Builds the site and serves it behind nginx.
 cd "$(dirname "$0")"
 dotnet build src || exit 1
 nginx -p "$PWD/" -c nginx.conf

@@ -12,6 +12,7 @@ check()
 check "GetIP without a header" '^127\.0\.0\.1$' $u/Home/GetIP
 check "GetIP with X-Forwarded-For" '^203\.0\.113\.7$' -H "X-Forwarded-For: 203.0.113.7" $u/Home/GetIP
 check "GetIP with an empty X-Forwarded-For" '^127\.0\.0\.1$' -H "X-Forwarded-For;" $u/Home/GetIP
+check "GetIP answers plain text" 'text/plain' -i $u/Home/GetIP
 check "home page links" '/Home/GetIP.*/Home/About.*/Home/Contact' $u/
 check "About" 'Your application description page\.' $u/Home/About
 check "Contact" 'Your contact page\.' $u/Home/Contact

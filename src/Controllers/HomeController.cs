@@ -31,7 +31,7 @@ namespace TrackIP.Controllers
                     if (System.Web.HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"] != null)
                         strIPAddress = System.Web.HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"];
 
-                return Content(strIPAddress);
+                return Content(strIPAddress, "text/plain");
             }
             catch (Exception ex)
             {
